@@ -1,3 +1,467 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("AdventureWorksModel", "FK_ContactCreditCard_Contact_ContactID", "Contact", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ImplAuditTrailUsingEF.Contact), "ContactCreditCard", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ImplAuditTrailUsingEF.ContactCreditCard), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("AdventureWorksModel", "FK_ContactCreditCard_CreditCard_CreditCardID", "CreditCard", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ImplAuditTrailUsingEF.CreditCard), "ContactCreditCard", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ImplAuditTrailUsingEF.ContactCreditCard), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("AdventureWorksModel", "FK_EmployeeDepartmentHistory_Department_DepartmentID", "Department", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ImplAuditTrailUsingEF.Department), "EmployeeDepartmentHistory", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ImplAuditTrailUsingEF.EmployeeDepartmentHistory), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("AdventureWorksModel", "FK_BillOfMaterials_UnitMeasure_UnitMeasureCode", "UnitMeasure", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ImplAuditTrailUsingEF.UnitMeasure), "BillOfMaterials", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ImplAuditTrailUsingEF.BillOfMaterials), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("AdventureWorksModel", "FK_Product_UnitMeasure_SizeUnitMeasureCode", "UnitMeasure", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ImplAuditTrailUsingEF.UnitMeasure), "Product", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ImplAuditTrailUsingEF.Product), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("AdventureWorksModel", "FK_Product_UnitMeasure_WeightUnitMeasureCode", "UnitMeasure", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ImplAuditTrailUsingEF.UnitMeasure), "Product", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ImplAuditTrailUsingEF.Product), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("AdventureWorksModel", "FK_ProductVendor_UnitMeasure_UnitMeasureCode", "UnitMeasure", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ImplAuditTrailUsingEF.UnitMeasure), "ProductVendor", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ImplAuditTrailUsingEF.ProductVendor), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("AdventureWorksModel", "FK_ProductVendor_Vendor_VendorID", "Vendor", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ImplAuditTrailUsingEF.Vendor), "ProductVendor", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ImplAuditTrailUsingEF.ProductVendor), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("AdventureWorksModel", "FK_PurchaseOrderHeader_Vendor_VendorID", "Vendor", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ImplAuditTrailUsingEF.Vendor), "PurchaseOrderHeader", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ImplAuditTrailUsingEF.PurchaseOrderHeader), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("AdventureWorksModel", "FK_VendorAddress_Address_AddressID", "Address", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ImplAuditTrailUsingEF.Address), "VendorAddress", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ImplAuditTrailUsingEF.VendorAddress), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("AdventureWorksModel", "FK_VendorAddress_AddressType_AddressTypeID", "AddressType", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ImplAuditTrailUsingEF.AddressType), "VendorAddress", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ImplAuditTrailUsingEF.VendorAddress), false)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("AdventureWorksModel", "FK_VendorAddress_Vendor_VendorID", "Vendor", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ImplAuditTrailUsingEF.Vendor), "VendorAddress", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ImplAuditTrailUsingEF.VendorAddress), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("AdventureWorksModel", "FK_VendorContact_Contact_ContactID", "Contact", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ImplAuditTrailUsingEF.Contact), "VendorContact", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ImplAuditTrailUsingEF.VendorContact), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("AdventureWorksModel", "FK_VendorContact_ContactType_ContactTypeID", "ContactType", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ImplAuditTrailUsingEF.ContactType), "VendorContact", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ImplAuditTrailUsingEF.VendorContact), false)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("AdventureWorksModel", "FK_VendorContact_Vendor_VendorID", "Vendor", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ImplAuditTrailUsingEF.Vendor), "VendorContact", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ImplAuditTrailUsingEF.VendorContact), true)]
+
+namespace ImplAuditTrailUsingEF
+{
+    /// <summary>
+    /// The object context of the AdventureWorksModel. Each entity set is named like its class.
+    /// </summary>
+    public partial class AdventureWorksEntities : global::System.Data.Objects.ObjectContext
+    {
+        /// <summary>
+        /// Initializes a new AdventureWorksEntities object using the connection string found in the 'AdventureWorksEntities' section of the application configuration file.
+        /// </summary>
+        public AdventureWorksEntities() : base("name=AdventureWorksEntities", "AdventureWorksEntities")
+        {
+            this.SavingChanges += this.OnSavingChanges;
+        }
+
+        /// <summary>
+        /// Adds one DBAudit row for each added, modified or deleted entity, so that the audit rows
+        /// are saved in the same SaveChanges as the change.
+        /// </summary>
+        private void OnSavingChanges(object sender, global::System.EventArgs e)
+        {
+            foreach (var entry in global::System.Linq.Enumerable.ToList(this.ObjectStateManager.GetObjectStateEntries(global::System.Data.EntityState.Added | global::System.Data.EntityState.Modified | global::System.Data.EntityState.Deleted)))
+            {
+                if (!entry.IsRelationship && !(entry.Entity is DBAudit))
+                {
+                    this.AddObject("DBAudit", AuditTrailHelper.AuditTrailFactory(entry, global::System.Environment.UserName));
+                }
+            }
+        }
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<AWBuildVersion> AWBuildVersion
+        {
+            get
+            {
+                if ((this._AWBuildVersion == null))
+                {
+                    this._AWBuildVersion = base.CreateQuery<AWBuildVersion>("[AWBuildVersion]");
+                }
+                return this._AWBuildVersion;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<AWBuildVersion> _AWBuildVersion;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<ContactCreditCard> ContactCreditCard
+        {
+            get
+            {
+                if ((this._ContactCreditCard == null))
+                {
+                    this._ContactCreditCard = base.CreateQuery<ContactCreditCard>("[ContactCreditCard]");
+                }
+                return this._ContactCreditCard;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<ContactCreditCard> _ContactCreditCard;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<DBAudit> DBAudit
+        {
+            get
+            {
+                if ((this._DBAudit == null))
+                {
+                    this._DBAudit = base.CreateQuery<DBAudit>("[DBAudit]");
+                }
+                return this._DBAudit;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<DBAudit> _DBAudit;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<DatabaseLog> DatabaseLog
+        {
+            get
+            {
+                if ((this._DatabaseLog == null))
+                {
+                    this._DatabaseLog = base.CreateQuery<DatabaseLog>("[DatabaseLog]");
+                }
+                return this._DatabaseLog;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<DatabaseLog> _DatabaseLog;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<Department> Department
+        {
+            get
+            {
+                if ((this._Department == null))
+                {
+                    this._Department = base.CreateQuery<Department>("[Department]");
+                }
+                return this._Department;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<Department> _Department;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<ErrorLog> ErrorLog
+        {
+            get
+            {
+                if ((this._ErrorLog == null))
+                {
+                    this._ErrorLog = base.CreateQuery<ErrorLog>("[ErrorLog]");
+                }
+                return this._ErrorLog;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<ErrorLog> _ErrorLog;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<UnitMeasure> UnitMeasure
+        {
+            get
+            {
+                if ((this._UnitMeasure == null))
+                {
+                    this._UnitMeasure = base.CreateQuery<UnitMeasure>("[UnitMeasure]");
+                }
+                return this._UnitMeasure;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<UnitMeasure> _UnitMeasure;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<Vendor> Vendor
+        {
+            get
+            {
+                if ((this._Vendor == null))
+                {
+                    this._Vendor = base.CreateQuery<Vendor>("[Vendor]");
+                }
+                return this._Vendor;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<Vendor> _Vendor;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<VendorAddress> VendorAddress
+        {
+            get
+            {
+                if ((this._VendorAddress == null))
+                {
+                    this._VendorAddress = base.CreateQuery<VendorAddress>("[VendorAddress]");
+                }
+                return this._VendorAddress;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<VendorAddress> _VendorAddress;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<VendorContact> VendorContact
+        {
+            get
+            {
+                if ((this._VendorContact == null))
+                {
+                    this._VendorContact = base.CreateQuery<VendorContact>("[VendorContact]");
+                }
+                return this._VendorContact;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<VendorContact> _VendorContact;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<vStoreWithDemographics> vStoreWithDemographics
+        {
+            get
+            {
+                if ((this._vStoreWithDemographics == null))
+                {
+                    this._vStoreWithDemographics = base.CreateQuery<vStoreWithDemographics>("[vStoreWithDemographics]");
+                }
+                return this._vStoreWithDemographics;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<vStoreWithDemographics> _vStoreWithDemographics;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<vJobCandidateEducation> vJobCandidateEducation
+        {
+            get
+            {
+                if ((this._vJobCandidateEducation == null))
+                {
+                    this._vJobCandidateEducation = base.CreateQuery<vJobCandidateEducation>("[vJobCandidateEducation]");
+                }
+                return this._vJobCandidateEducation;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<vJobCandidateEducation> _vJobCandidateEducation;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<vJobCandidateEmployment> vJobCandidateEmployment
+        {
+            get
+            {
+                if ((this._vJobCandidateEmployment == null))
+                {
+                    this._vJobCandidateEmployment = base.CreateQuery<vJobCandidateEmployment>("[vJobCandidateEmployment]");
+                }
+                return this._vJobCandidateEmployment;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<vJobCandidateEmployment> _vJobCandidateEmployment;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<vAdditionalContactInfo> vAdditionalContactInfo
+        {
+            get
+            {
+                if ((this._vAdditionalContactInfo == null))
+                {
+                    this._vAdditionalContactInfo = base.CreateQuery<vAdditionalContactInfo>("[vAdditionalContactInfo]");
+                }
+                return this._vAdditionalContactInfo;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<vAdditionalContactInfo> _vAdditionalContactInfo;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<vStateProvinceCountryRegion> vStateProvinceCountryRegion
+        {
+            get
+            {
+                if ((this._vStateProvinceCountryRegion == null))
+                {
+                    this._vStateProvinceCountryRegion = base.CreateQuery<vStateProvinceCountryRegion>("[vStateProvinceCountryRegion]");
+                }
+                return this._vStateProvinceCountryRegion;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<vStateProvinceCountryRegion> _vStateProvinceCountryRegion;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<vProductAndDescription> vProductAndDescription
+        {
+            get
+            {
+                if ((this._vProductAndDescription == null))
+                {
+                    this._vProductAndDescription = base.CreateQuery<vProductAndDescription>("[vProductAndDescription]");
+                }
+                return this._vProductAndDescription;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<vProductAndDescription> _vProductAndDescription;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<Contact> Contact
+        {
+            get
+            {
+                if ((this._Contact == null))
+                {
+                    this._Contact = base.CreateQuery<Contact>("[Contact]");
+                }
+                return this._Contact;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<Contact> _Contact;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<CreditCard> CreditCard
+        {
+            get
+            {
+                if ((this._CreditCard == null))
+                {
+                    this._CreditCard = base.CreateQuery<CreditCard>("[CreditCard]");
+                }
+                return this._CreditCard;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<CreditCard> _CreditCard;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<ContactType> ContactType
+        {
+            get
+            {
+                if ((this._ContactType == null))
+                {
+                    this._ContactType = base.CreateQuery<ContactType>("[ContactType]");
+                }
+                return this._ContactType;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<ContactType> _ContactType;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<Address> Address
+        {
+            get
+            {
+                if ((this._Address == null))
+                {
+                    this._Address = base.CreateQuery<Address>("[Address]");
+                }
+                return this._Address;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<Address> _Address;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<AddressType> AddressType
+        {
+            get
+            {
+                if ((this._AddressType == null))
+                {
+                    this._AddressType = base.CreateQuery<AddressType>("[AddressType]");
+                }
+                return this._AddressType;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<AddressType> _AddressType;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<EmployeeDepartmentHistory> EmployeeDepartmentHistory
+        {
+            get
+            {
+                if ((this._EmployeeDepartmentHistory == null))
+                {
+                    this._EmployeeDepartmentHistory = base.CreateQuery<EmployeeDepartmentHistory>("[EmployeeDepartmentHistory]");
+                }
+                return this._EmployeeDepartmentHistory;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<EmployeeDepartmentHistory> _EmployeeDepartmentHistory;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<BillOfMaterials> BillOfMaterials
+        {
+            get
+            {
+                if ((this._BillOfMaterials == null))
+                {
+                    this._BillOfMaterials = base.CreateQuery<BillOfMaterials>("[BillOfMaterials]");
+                }
+                return this._BillOfMaterials;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<BillOfMaterials> _BillOfMaterials;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<Product> Product
+        {
+            get
+            {
+                if ((this._Product == null))
+                {
+                    this._Product = base.CreateQuery<Product>("[Product]");
+                }
+                return this._Product;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<Product> _Product;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<ProductVendor> ProductVendor
+        {
+            get
+            {
+                if ((this._ProductVendor == null))
+                {
+                    this._ProductVendor = base.CreateQuery<ProductVendor>("[ProductVendor]");
+                }
+                return this._ProductVendor;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<ProductVendor> _ProductVendor;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectQuery<PurchaseOrderHeader> PurchaseOrderHeader
+        {
+            get
+            {
+                if ((this._PurchaseOrderHeader == null))
+                {
+                    this._PurchaseOrderHeader = base.CreateQuery<PurchaseOrderHeader>("[PurchaseOrderHeader]");
+                }
+                return this._PurchaseOrderHeader;
+            }
+        }
+        private global::System.Data.Objects.ObjectQuery<PurchaseOrderHeader> _PurchaseOrderHeader;
+    }
+}
 namespace ImplAuditTrailUsingEF
 {
     /// <summary>

@@ -193,6 +193,9 @@ namespace ImplAuditTrailUsingEF
                         var result = aventureWorksEntity.SaveChanges();
                         if (result > 0) 
                         {
+                            // The connection is closed before the scope completes, since disposing
+                            // an open context after Complete fails under Mono.
+                            aventureWorksEntity.Connection.Close();
                             scope.Complete();
                             return true;
                         }
