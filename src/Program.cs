@@ -114,6 +114,10 @@ namespace ImplAuditTrailUsingEF
             {
                 var type = Nullable.GetUnderlyingType(value.Key.PropertyType) ?? value.Key.PropertyType;
                 var parsed = value.Value == "" ? null : type == typeof(Guid) ? Guid.Parse(value.Value) : Convert.ChangeType(value.Value, type, CultureInfo.InvariantCulture);
+                if (parsed == null && type == value.Key.PropertyType && type.IsValueType)
+                {
+                    throw new ArgumentException(value.Key.Name + " cannot be null");
+                }
                 value.Key.SetValue(entity, parsed, null);
             }
         }
@@ -125,7 +129,7 @@ namespace ImplAuditTrailUsingEF
 
         static string Format(List<PropertyInfo> scalars, EntityObject row)
         {
-            return string.Join(" ", scalars.Select(p => p.Name + "=" + Convert.ToString(p.GetValue(row, null), CultureInfo.InvariantCulture)));
+            return string.Join(" ", scalars.Select(p => p.Name + "=" + Convert.ToString(p.GetValue(row, null), CultureInfo.InvariantCulture).Replace(Environment.NewLine, " ")));
         }
     }
 }

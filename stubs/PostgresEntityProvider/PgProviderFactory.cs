@@ -5,7 +5,6 @@ namespace PostgresEntityProvider
 {
     using System;
     using System.Data.Common;
-    using System.IO;
     using System.Reflection;
     using Npgsql;
 
@@ -22,7 +21,7 @@ namespace PostgresEntityProvider
             // EntityFramework 6 assembly beside this one holds the same resources under the same names.
             AppDomain.CurrentDomain.ResourceResolve += (sender, args) =>
                 args.Name.StartsWith("System.Data.Resources.", StringComparison.Ordinal)
-                    ? Assembly.LoadFrom(Path.Combine(Path.GetDirectoryName(typeof(PgProviderFactory).Assembly.Location), "EntityFramework.dll"))
+                    ? Assembly.Load("EntityFramework, Version=6.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089")
                     : null;
         }
 

@@ -82,7 +82,8 @@ namespace PostgresEntityProvider
                     return "SELECT * FROM " + From(filter.Input) + " WHERE " + Sql(filter.Predicate);
                 case DbExpressionKind.Project:
                     var project = (DbProjectExpression)e;
-                    return "SELECT " + Columns((DbNewInstanceExpression)project.Projection) + " FROM " + From(project.Input);
+                    var from = From(project.Input);
+                    return "SELECT " + Columns((DbNewInstanceExpression)project.Projection) + " FROM " + from;
                 case DbExpressionKind.Sort:
                     var sort = (DbSortExpression)e;
                     return "SELECT * FROM " + From(sort.Input) + " ORDER BY "
@@ -107,14 +108,22 @@ namespace PostgresEntityProvider
         /// </summary>
         string From(DbExpressionBinding input)
         {
-            var join = input.Expression as DbJoinExpression;
+            // A filter over an inner join is the same join with the predicate added to its condition.
+            var filter = input.Expression as DbFilterExpression;
+            var join = (filter != null && filter.Input.Expression.ExpressionKind == DbExpressionKind.InnerJoin ? filter.Input.Expression : input.Expression) as DbJoinExpression;
             if (join == null)
             {
                 return Quote(input.Expression, input.VariableName);
             }
             joinVariables.Add(input.VariableName);
+            var condition = Sql(join.JoinCondition);
+            if (filter != null)
+            {
+                joinVariables.Add(filter.Input.VariableName);
+                condition = "(" + condition + " AND " + Sql(filter.Predicate) + ")";
+            }
             var kind = join.ExpressionKind == DbExpressionKind.InnerJoin ? " INNER JOIN " : join.ExpressionKind == DbExpressionKind.LeftOuterJoin ? " LEFT OUTER JOIN " : " FULL OUTER JOIN ";
-            return From(join.Left) + kind + From(join.Right) + " ON " + Sql(join.JoinCondition);
+            return From(join.Left) + kind + From(join.Right) + " ON " + condition;
         }
 
         string Quote(DbExpression relation, string variable)
