@@ -254,6 +254,11 @@ namespace ImplAuditTrailUsingEF
                         //roll back adds
                         context.DeleteObject(ob);// First try to search key for enntity then remove it from ObjectContaxt if this entity exist 
                     }
+                    else if (DataAdapter.GetAddedEntry(context, key) != null)
+                    {
+                        // A row restored by this rollback and not saved yet is not added after all.
+                        context.DeleteObject(DataAdapter.GetAddedEntry(context, key).Entity);
+                    }
                 }
             }
             // The audit row is always removed, so it cannot be replayed a second time.

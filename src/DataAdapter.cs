@@ -131,6 +131,15 @@ namespace ImplAuditTrailUsingEF
         }
 
         /// <summary>
+        /// The entry of an entity that was added to the context and not saved yet, whose key values
+        /// are those of the key; null when there is none.
+        /// </summary>
+        public static ObjectStateEntry GetAddedEntry(ObjectContext context, EntityKey key)
+        {
+            return context.ObjectStateManager.GetObjectStateEntries(EntityState.Added).FirstOrDefault(e => !e.IsRelationship && e.EntitySet.Name == key.EntitySetName && key.EntityKeyValues.All(k => Equals(e.CurrentValues[k.Key], k.Value)));
+        }
+
+        /// <summary>
         /// Mark Entity to Add new entity into Entities set, Valid too when need to remove an existing element
         /// </summary>
         /// <param name="context">AdventureWorksEntities</param>
@@ -160,6 +169,10 @@ namespace ImplAuditTrailUsingEF
                 }
                 else
                 {
+                    // An entity added earlier with the same key and not saved yet has a temporary
+                    // key, which TryGetObjectByKey does not find; it gives way to this one.
+                    var added = GetAddedEntry(context, currentEntityKey);
+                    if (added != null) context.Detach(added.Entity);
                     // When the key is not found, the entity is added to a set with the same name
                     // as its class, which restores a deleted row.
                     context.AddObject(entity.GetType().Name, entity);
