@@ -31,13 +31,13 @@ namespace PostgresEntityProvider
                 var insert = (DbInsertCommandTree)tree;
                 var clauses = insert.SetClauses.Cast<DbSetClause>().ToList();
                 return "INSERT INTO " + Table(insert.Target) + " (" + string.Join(", ", clauses.Select(c => Column(c.Property))) + ") VALUES ("
-                    + string.Join(", ", clauses.Select(c => Sql(c.Value))) + ")" + Returning(insert.Returning);
+                    + string.Join(", ", clauses.Select(c => Sql(c.Value))) + ")";
             }
             if (tree is DbUpdateCommandTree)
             {
                 var update = (DbUpdateCommandTree)tree;
                 return "UPDATE " + Table(update.Target) + " SET " + string.Join(", ", update.SetClauses.Cast<DbSetClause>().Select(c => Column(c.Property) + " = " + Sql(c.Value)))
-                    + " WHERE " + Sql(update.Predicate) + Returning(update.Returning);
+                    + " WHERE " + Sql(update.Predicate);
             }
             if (tree is DbDeleteCommandTree)
             {
@@ -55,11 +55,6 @@ namespace PostgresEntityProvider
         static string Column(DbExpression property)
         {
             return Quote(((DbPropertyExpression)property).Property.Name);
-        }
-
-        string Returning(DbExpression returning)
-        {
-            return returning == null ? "" : " RETURNING " + Columns((DbNewInstanceExpression)returning);
         }
 
         string Columns(DbNewInstanceExpression row)
@@ -170,9 +165,6 @@ namespace PostgresEntityProvider
                     return "(" + Sql(((DbIsNullExpression)e).Argument) + " IS NULL)";
                 case DbExpressionKind.Not:
                     return "(NOT " + Sql(((DbNotExpression)e).Argument) + ")";
-                case DbExpressionKind.Case:
-                    var c = (DbCaseExpression)e;
-                    return "(CASE" + string.Concat(c.When.Select((w, i) => " WHEN " + Sql(w) + " THEN " + Sql(c.Then[i]))) + " ELSE " + Sql(c.Else) + " END)";
                 default:
                     var binary = e as DbBinaryExpression;
                     if (binary != null && Operators.ContainsKey(e.ExpressionKind))
@@ -189,7 +181,6 @@ namespace PostgresEntityProvider
             { DbExpressionKind.GreaterThan, " > " }, { DbExpressionKind.GreaterThanOrEquals, " >= " },
             { DbExpressionKind.LessThan, " < " }, { DbExpressionKind.LessThanOrEquals, " <= " },
             { DbExpressionKind.And, " AND " }, { DbExpressionKind.Or, " OR " },
-            { DbExpressionKind.Plus, " + " }, { DbExpressionKind.Minus, " - " },
         };
 
         static string StoreTypeName(TypeUsage type)

@@ -44,9 +44,9 @@ namespace ImplAuditTrailUsingEF.Tests
         public void EditEntityAddsANewRowAndAppliesOnlyTheChangedColumnsOverAStoredOne()
         {
             Database.Save(Database.NewVendor(1, "Stored"));
-            var context = new AdventureWorksEntities();
-            using (context)
+            using (var owner = new AdventureWorksEntities())
             {
+                var context = owner;
                 var added = Database.NewVendor(2, "New");
                 DataAdapter.EditEntity(ref context, added);
                 Assert.Equal(EntityState.Added, added.EntityState);
@@ -67,9 +67,9 @@ namespace ImplAuditTrailUsingEF.Tests
         public void MarkAtModifiedSavesTheNamedProperties()
         {
             Database.Save(Database.NewVendor(1, "Before"));
-            var context = new AdventureWorksEntities();
-            using (context)
+            using (var owner = new AdventureWorksEntities())
             {
+                var context = owner;
                 // Set while detached, so only MarkAtModified tells the context of the change.
                 var vendor = Database.NewVendor(1, "After");
                 vendor.PurchasingWebServiceURL = "http://vendor";
