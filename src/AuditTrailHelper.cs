@@ -254,10 +254,11 @@ namespace ImplAuditTrailUsingEF
                         //roll back adds
                         context.DeleteObject(ob);// First try to search key for enntity then remove it from ObjectContaxt if this entity exist 
                     }
-                    else if (DataAdapter.GetAddedEntry(context, key) != null)
+                    else
                     {
                         // A row restored by this rollback and not saved yet is not added after all.
-                        context.DeleteObject(DataAdapter.GetAddedEntry(context, key).Entity);
+                        var added = DataAdapter.GetAddedEntry(context, key);
+                        if (added != null) context.DeleteObject(added.Entity);
                     }
                 }
             }
