@@ -1,6 +1,5 @@
 namespace PostgresEntityProvider
 {
-    using System.Collections.Generic;
     using System.Data.Common;
     using System.Data.Common.CommandTrees;
     using System.Data.Metadata.Edm;

@@ -183,19 +183,13 @@ namespace PostgresEntityProvider
             { DbExpressionKind.And, " AND " }, { DbExpressionKind.Or, " OR " },
         };
 
+        /// <summary>
+        /// The PostgreSQL type of the model's type: the name of the parameter type, which is that of
+        /// a PostgreSQL type.
+        /// </summary>
         static string StoreTypeName(TypeUsage type)
         {
-            switch (((PrimitiveType)type.EdmType).PrimitiveTypeKind)
-            {
-                case PrimitiveTypeKind.Byte:
-                case PrimitiveTypeKind.Int16: return "smallint";
-                case PrimitiveTypeKind.Int32: return "integer";
-                case PrimitiveTypeKind.Boolean: return "boolean";
-                case PrimitiveTypeKind.DateTime: return "timestamp";
-                case PrimitiveTypeKind.Decimal: return "numeric";
-                case PrimitiveTypeKind.Guid: return "uuid";
-                default: return "text";
-            }
+            return PgProviderServices.ParameterType(type).ToString().ToLowerInvariant();
         }
 
         static string Quote(string name)
