@@ -99,6 +99,9 @@ namespace ImplAuditTrailUsingEF
                 {
                    if (originalItem is EntityObject)
                    {
+                        // A detached entity's values are copied onto the tracked copy that
+                        // TryGetObjectByKey loaded from the store.
+                        context.ApplyPropertyChanges(currentEntityKey.EntitySetName, entity);
                         var objectstateentry = context.ObjectStateManager.GetObjectStateEntry(currentEntityKey);
 
                         if (null != modifiedProperties)

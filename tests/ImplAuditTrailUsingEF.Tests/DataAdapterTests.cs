@@ -83,6 +83,17 @@ namespace ImplAuditTrailUsingEF.Tests
                 Assert.Equal("After", stored.Name);
                 Assert.Null(stored.PurchasingWebServiceURL);
             }
+            using (var owner = new AdventureWorksEntities())
+            {
+                var context = owner;
+                // Never attached, so MarkAtModified loads the stored row and must take these values.
+                DataAdapter.MarkAtModified(ref context, Database.NewVendor(1, "Detached"), new[] { "Name" });
+                context.SaveChanges();
+            }
+            using (var check = new AdventureWorksEntities())
+            {
+                Assert.Equal("Detached", check.Vendor.Single().Name);
+            }
         }
     }
 }
