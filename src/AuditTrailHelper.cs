@@ -128,14 +128,12 @@ namespace ImplAuditTrailUsingEF
             // The XML must be well formed. A null OldData, as on an insert row, throws here.
             var xdom = XDocument.Parse(ObjectInXML); 
             var xmlReader = xdom.CreateReader(); 
-            var directory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName); 
             Assembly assembly = Assembly.GetExecutingAssembly(); 
             // The type is looked up in this assembly by namespace plus table name. An unknown name
             // gives a null type, and the XmlSerializer constructor then throws.
             Type type = assembly.GetType("ImplAuditTrailUsingEF." + typeName); 
             XmlSerializer auditinfoserializer = new XmlSerializer(type); 
-            var auditObject = auditinfoserializer.Deserialize(xmlReader); 
-            return auditObject;
+            return auditinfoserializer.Deserialize(xmlReader);
         }
 
         /// <summary>
@@ -152,8 +150,7 @@ namespace ImplAuditTrailUsingEF
             {
                 dcs.WriteObject(memoryStream, obj);
                 memoryStream.Position = 0;
-                var copy = (EntityObject)dcs.ReadObject(memoryStream);
-                return copy;
+                return (EntityObject)dcs.ReadObject(memoryStream);
             }
         }
 

@@ -38,8 +38,7 @@ namespace ImplAuditTrailUsingEF
                     if(null != list)
                     {
                         // Max over an int selector runs as a SQL MAX on the store.
-                        int max = list.Max(func);
-                        return max;
+                        return list.Max(func);
                     }
                 }catch(Exception)
                 {
