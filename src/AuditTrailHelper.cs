@@ -166,33 +166,33 @@ namespace ImplAuditTrailUsingEF
             // replay is undone, and the 30 minute timeout allows a long history.
             using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, TimeSpan.FromMinutes(30)))
             {
-                AdventureWorksEntities aventureWorksEntity = new AdventureWorksEntities();
+                AdventureWorksEntities adventureWorksEntity = new AdventureWorksEntities();
                 try
                 {
                     // The connection is opened explicitly so that every command runs on one
                     // connection. This keeps the transaction from being promoted to a distributed
                     // one.
-                    if (aventureWorksEntity.Connection.State != System.Data.ConnectionState.Open) aventureWorksEntity.Connection.Open();
+                    if (adventureWorksEntity.Connection.State != System.Data.ConnectionState.Open) adventureWorksEntity.Connection.Open();
                     //Select audit rows to roll back 'Created Date >= then Db's rollBackDate
                     //OrderByDescending => Apply on reverse order
-                    var dBAudits = DataAdapter.GetEntity<DBAudit>(aventureWorksEntity, (a=>a.RevisionStamp >= rollBackDate))?.OrderByDescending(a=>a.RevisionStamp);
+                    var dBAudits = DataAdapter.GetEntity<DBAudit>(adventureWorksEntity, (a=>a.RevisionStamp >= rollBackDate))?.OrderByDescending(a=>a.RevisionStamp);
                     // When there are no audit rows, nothing is saved and the method returns false.
                     if(dBAudits != null && dBAudits.Count() > 0)
                     {
                         //Apply roll back on rows
                         foreach(var dBAudit in dBAudits)
                         {
-                            DoRollBackAction(ref aventureWorksEntity, dBAudit, userName);
+                            DoRollBackAction(ref adventureWorksEntity, dBAudit, userName);
                         }
                         // Restored data and the deletion of replayed audit rows are saved in one
                         // call. A result of zero leaves the scope uncommitted, so the transaction
                         // rolls back.
-                        var result = aventureWorksEntity.SaveChanges();
+                        var result = adventureWorksEntity.SaveChanges();
                         if (result > 0) 
                         {
                             // The connection is closed before the scope completes, since disposing
                             // an open context after Complete fails under Mono.
-                            aventureWorksEntity.Connection.Close();
+                            adventureWorksEntity.Connection.Close();
                             scope.Complete();
                             return true;
                         }
@@ -204,7 +204,7 @@ namespace ImplAuditTrailUsingEF
                 }
                 finally
                 {
-                    aventureWorksEntity.Dispose();
+                    adventureWorksEntity.Dispose();
                 }
             }
             return false;
